@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class KeyScript : MonoBehaviour {
+    void keyCollected() {
+        PlayerScript.keysCollected++;
+        gameObject.SetActive(false);
+    }
+}

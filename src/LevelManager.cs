@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class LevelManager : MonoBehaviour {
+    public GameObject levelFinishedGUI;
+
+    void levelFinished() {
+        levelFinishedGUI.SetActive(true);
+    }
+}
