@@ -1,0 +1,1 @@
+dotnet run | grep -x 'Keys: 1, level finished: True'
